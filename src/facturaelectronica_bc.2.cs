@@ -24,6 +24,15 @@ namespace GeneXus.Programs {
          // Without the reset, a value of 1 left over from an earlier scan would report a row that
          // was never read.
          RcdFound73 = 0;
+         ScanKeyLoad0173( ) ;
+      }
+
+      /// <summary>
+      /// Copies the row that cursor 39 stands on into the A* working fields and sets RcdFound73
+      /// to 1; leaves them as they are when the cursor has no row.
+      /// </summary>
+      protected void ScanKeyLoad0173( )
+      {
          // Status 101 means the cursor returned no row. In that case every A* and n* field keeps
          // whatever it held before this call, so callers must check RcdFound73 before trusting any
          // of them.
