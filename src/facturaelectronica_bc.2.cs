@@ -93,22 +93,19 @@ namespace GeneXus.Programs {
             n543FEFacturaUsuarioGenera = BC000141_n543FEFacturaUsuarioGenera[0];
             A315FEQRImageName = BC000141_A315FEQRImageName[0];
             n315FEQRImageName = BC000141_n315FEQRImageName[0];
-            // The QR image's _Filetype attribute is filled from the column named ...ImageName.
-            // Later, the _Filename attribute is filled from the column named ...ImageType. These
-            // pairings are kept exactly as they stand: code that reads or writes the blob metadata
-            // relies on this mapping, so swapping them would change the file names and types that
-            // callers see.
-            A314FEQRImage_Filetype = A315FEQRImageName;
+            // The QR image's _Filename attribute is filled from the column named ...ImageName.
+            // Later, the _Filetype attribute is filled from the column named ...ImageType.
+            A314FEQRImage_Filename = A315FEQRImageName;
             A422FEPDFType = BC000141_A422FEPDFType[0];
             n422FEPDFType = BC000141_n422FEPDFType[0];
-            // The PDF follows the same cross-pairing as the QR image. _Filetype takes the value of
+            // The PDF follows the same pairing as the QR image. _Filetype takes the value of
             // ...PDFType, and _Filename takes the value of ...PDFName.
             A420FEPDF_Filetype = A422FEPDFType;
             A316FEQRImageType = BC000141_A316FEQRImageType[0];
             n316FEQRImageType = BC000141_n316FEQRImageType[0];
-            // The _Filename value is taken from the image type column, matching the pairing noted
+            // The _Filetype value is taken from the image type column, matching the pairing noted
             // above for the QR image.
-            A314FEQRImage_Filename = A316FEQRImageType;
+            A314FEQRImage_Filetype = A316FEQRImageType;
             A421FEPDFName = BC000141_A421FEPDFName[0];
             n421FEPDFName = BC000141_n421FEPDFName[0];
             A420FEPDF_Filename = A421FEPDFName;

@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 				// Derived attachment fields are copied straight from stored columns rather than
 				// read on their own. Each one takes whatever value its source column holds in this
 				// row, including an empty value when the source is null.
-				A314FEQRImage_Filetype = A315FEQRImageName;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A422FEPDFType = BC000129_A422FEPDFType[0] ;
 				n422FEPDFType = BC000129_n422FEPDFType[0] ;
 				// The PDF file type is taken from the stored PDF type column, so the two always
@@ -98,9 +98,9 @@ namespace GeneXus.Programs
 				A420FEPDF_Filetype = A422FEPDFType;
 				A316FEQRImageType = BC000129_A316FEQRImageType[0] ;
 				n316FEQRImageType = BC000129_n316FEQRImageType[0] ;
-				// The QR image file name is assigned from the stored QR type column. Check this
-				// pairing before changing either column.
-				A314FEQRImage_Filename = A316FEQRImageType;
+				// The QR image file type is taken from the stored QR type column, as the file name
+				// above is from the stored QR name column.
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				A421FEPDFName = BC000129_A421FEPDFName[0] ;
 				n421FEPDFName = BC000129_n421FEPDFName[0] ;
 				// The PDF file name mirrors the stored PDF name column.

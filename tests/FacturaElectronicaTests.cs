@@ -43,6 +43,8 @@ public class FacturaElectronicaTests
       Assert.False(invoice.n15FEEMIRznSoc);
       Assert.True(invoice.n32FERECCP);
       Assert.Equal("", invoice.A32FERECCP);
+      Assert.Equal("qr_1001.png", invoice.A314FEQRImage_Filename);
+      Assert.Equal("png", invoice.A314FEQRImage_Filetype);
       Assert.Equal("cfe_1001.pdf", invoice.A420FEPDF_Filename);
       Assert.Equal("pdf", invoice.A420FEPDF_Filetype);
       Assert.Equal(1001, invoice.Z3FECabId);
@@ -70,6 +72,8 @@ public class FacturaElectronicaTests
       Assert.Equal(1, invoice.RcdFound73);
       Assert.Equal("Comercial Norte SA", invoice.A15FEEMIRznSoc);
       Assert.True(invoice.n32FERECCP);
+      Assert.Equal("qr_1001.png", invoice.A314FEQRImage_Filename);
+      Assert.Equal("png", invoice.A314FEQRImage_Filetype);
       invoice.Next();
       Assert.Equal(0, invoice.RcdFound73);
       Assert.Equal("Comercial Norte SA", invoice.A15FEEMIRznSoc);
