@@ -322,8 +322,8 @@ namespace GeneXus.Programs
 				Z2FEFechaAlta = A2FEFechaAlta;
 				Z3FECabId = A3FECabId;
 				// The caller's mode is saved and switched to "DSP" so that standaloneModal and
-				// Load0173 run as a read-only display of the fetched row. It is restored at 307,
-				// so callers still see their own mode after the lookup.
+				// Load0173 run as a read-only display of the fetched row. It is restored after
+				// Load0173, so callers still see their own mode after the lookup.
 				sMode73 = Gx_mode;
 				Gx_mode = "DSP";
 				standaloneModal( ) ;
